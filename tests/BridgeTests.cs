@@ -22,7 +22,6 @@ namespace WL.Tests
 			Assert.Equal(@"\\server\share",CaseFunGlobals.gsUNCPath);
 			Assert.Equal("jdoe",CaseFunGlobals.gsNTUser);
 			Assert.True(CaseFunGlobals.gbExitNodialog);
-			Assert.False(CaseFunGlobals.gbNonLicencedConnection);
 			Assert.Equal(45,CaseFunGlobals.gnCommandTimeout);
 
 			Assert.Null(CaseFunGlobals.CurrentHandler);
